@@ -175,7 +175,7 @@ namespace Common.tool
                     return;
                 }
 
-                byte[] buffer = Common.Utils.GetBytesByStr(msg);
+                byte[] buffer = Utils.GetBytesByStr(msg);
                 hpPort.Write(buffer, 0, buffer.Length);
             }
             catch (Exception ex)
@@ -196,7 +196,7 @@ namespace Common.tool
                 {
                     return 0;
                 }
-                byte[] data = Common.Utils.GetBytesByStr(msg);
+                byte[] data = Utils.GetBytesByStr(msg);
                 int maxL = 50;
                 // Sending runs on a background task. The returned length is what was queued, not
                 // what was sent, and write errors inside the task do not reach this catch.
@@ -210,7 +210,7 @@ namespace Common.tool
                         int length = (t >= maxL ? maxL : t);
                         hpPort.Write(data.Skip(i).Take(length).ToArray(), 0, length);
                         t -= length;
-                        Common.Utils.Delay(30);
+                        Utils.Delay(30);
                     }
                 });
 
@@ -244,7 +244,7 @@ namespace Common.tool
                             int length = (t >= maxL ? maxL : t);
                             hpPort.Write(data.Skip(i).Take(length).ToArray(), 0, length);
                             t -= length;
-                            Common.Utils.Delay(30);
+                            Utils.Delay(30);
 					}
                 });
                     return data.Length;

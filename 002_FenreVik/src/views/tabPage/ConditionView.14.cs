@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CheckBoxComboBox;
 using Common.tool;
 using HpEventBus;
 using FenreVik.EventBus;
 using FenreVik.tool;
 using Newtonsoft.Json.Linq;
-using SunnyUI;
 
 namespace FenreVik.views.tabPage
 {

@@ -5,7 +5,6 @@ using Common.tool.serial.xymd.Protocol;
 using FenreVik.model;
 using HpEventBus;
 using HpEventBus.Events;
-using Sunny.UI.Win32;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Security.AccessControl;

@@ -5,7 +5,6 @@ using FenreVik.EventBus;
 using System.Windows.Forms;
 using Sunny.UI;
 using FenreVik.views.components;
-using CheckBoxComboBox;
 using Common.tool;
 using FenreVik.tool;
 using Newtonsoft.Json;
