@@ -1,7 +1,5 @@
 using FenreVik.EventBus;
 using FenreVik.model;
-using WelviLix;
-using WelviLix.CoreEvent.Model;
 
 namespace FenreVik.tool
 {
@@ -14,14 +12,14 @@ namespace FenreVik.tool
         {
             ModbusSendData data = new ModbusSendData();
             data.ModbusData = bytes;
-            WelviLix.EventBus.Default.Trigger(data);
+            HpEventBus.EventBus.Default.Trigger(data);
         }
 
         public static void RevEventbusData(byte[] bytes)
         {
             ModbusRevData data = new ModbusRevData();
             data.ModbusData = bytes;
-            WelviLix.EventBus.Default.Trigger(data);
+            HpEventBus.EventBus.Default.Trigger(data);
         }
 
         /// <summary>
@@ -31,7 +29,7 @@ namespace FenreVik.tool
         {
             EventBus.LogMsg data = new EventBus.LogMsg();
             data.msgItem = msgItem;
-            WelviLix.EventBus.Default.Trigger(data);
+            HpEventBus.EventBus.Default.Trigger(data);
         }
     }
 }

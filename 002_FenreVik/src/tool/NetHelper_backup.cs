@@ -781,9 +781,10 @@ namespace FenreVik.tool
             // Port 0 lets the OS pick a free local port. Binding to the selected adapter's address
             // sends the broadcast out through that adapter.
             UdpClient client = new UdpClient(new IPEndPoint(iPAddress, 0));
-            // This is a limited broadcast to every host on the local segment, carrying KeyWord to
-            // PortNum.
-            IPEndPoint endpoint = new IPEndPoint(IPAddress.Parse("255.255.255.255"), PortNum);
+            // By default a limited broadcast to every host on the local segment, carrying KeyWord
+            // to PortNum; the BroadcastAddress setting in hpconfig.xml can name another address.
+            string broadcastAddress = ConfigHelper.ReadSetting("BroadcastAddress");
+            IPEndPoint endpoint = new IPEndPoint(IPAddress.Parse(string.IsNullOrEmpty(broadcastAddress) ? "255.255.255.255" : broadcastAddress), PortNum);
             SearchEquiThread = new TimerThread(
                 ()=> {
                     System.Console.WriteLine("发送寻机命令");

@@ -17,7 +17,7 @@ namespace FenreVik.views
     public partial class ControlPanel : UserControl, IEventHandler<ModbusRevData>, ViewInterface
     {
 
-        public SendCmdCallBack sendCmdCallBack = new SendCmdCallBack();
+        public SendCmdCallBack sendCmdCallBack;
         public event EventHandler AutoRefreshEvent;
         private int? modelId = null;
         private int? sersorTypeId = null;

@@ -57,7 +57,7 @@ namespace FenreVik.views
             else
             {
                 // Non-hex input is reported in the log as a warning instead of being sent.
-                PrintLog(new LogMsgItem(Common.Log_Hex_Format, MsgType.Warn));
+                PrintLog(new LogMsgItem(LangResx.Common.Log_Hex_Format, MsgType.Warn));
             }
         }
 
@@ -128,7 +128,7 @@ namespace FenreVik.views
 
         private void WarnBtn_Click(object sender, EventArgs e)
         {
-            PrintLog(new LogMsgItem(Common.Log_CRC_Tips, MsgType.Warn));
+            PrintLog(new LogMsgItem(LangResx.Common.Log_CRC_Tips, MsgType.Warn));
         }
     }
 }

@@ -73,10 +73,10 @@ namespace FenreVik.views
 
         public void SwitchLanguage()
         {
-            DevName.HeaderText = Common.Title_DevName;
-            DevID.HeaderText = Common.Title_DevId;
-            DevMAC.HeaderText = Common.Title_DevMac;
-            DevIP.HeaderText = Common.Title_DevIp;
+            DevName.HeaderText = LangResx.Common.Title_DevName;
+            DevID.HeaderText = LangResx.Common.Title_DevId;
+            DevMAC.HeaderText = LangResx.Common.Title_DevMac;
+            DevIP.HeaderText = LangResx.Common.Title_DevIp;
         }
 
         protected override void Dispose(bool disposing)

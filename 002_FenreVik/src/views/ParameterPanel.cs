@@ -23,7 +23,6 @@ namespace FenreVik.views
         private ApnView apnView;
         private WanView wanView;
         private AdjustmentView adjustmentView;
-        private AdvancedView advancedView;
         private ReportView reportView;
         private ConditionView conditionView;
         private TabPage tabPage0;
@@ -60,7 +59,8 @@ namespace FenreVik.views
 
         private void InitView()
         {
-            // Models 3 and 0 also get the LAN tab. Only models 3 and 5 get the calibration tab.
+            // Models 3 and 0 also get the LAN tab, models 5 and 1 the APN tab in its place. Only
+            // models 3 and 5 get the calibration tab.
             // Any other modelId, including null, leaves the tab control empty.
             if (modelId == 3 || modelId == 0)
             {
@@ -71,17 +71,20 @@ namespace FenreVik.views
                 if (modelId == 3)
                     AddViewToTabWrapper(new AdjustmentView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Calibration);
                 AddViewToTabWrapper(new ReportView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Report);
-                AddViewToTabWrapper(new ConditionView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Condition);
+                AddViewToTabWrapper(conditionView = new ConditionView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Condition);
             }
             else if (modelId == 5 || modelId == 1)
             {
                 AddViewToTabWrapper(new MCUView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_MCU);
                 AddViewToTabWrapper(new SocketView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Socket);
+                AddViewToTabWrapper(new ApnView() { Dock = DockStyle.Fill }, "APN");
                 if (modelId == 5)
                     AddViewToTabWrapper(new AdjustmentView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Calibration);
                 AddViewToTabWrapper(new ReportView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Report);
-                AddViewToTabWrapper(new ConditionView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Condition);
+                AddViewToTabWrapper(conditionView = new ConditionView(modelId, sersorTypeId) { Dock = DockStyle.Fill }, LangResx.Common.Tab_Condition);
             }
+            // The condition tab starts shown, as ConditionCheckbox starts ticked.
+            tabPage0 = conditionView?.Parent as TabPage;
         }
 
         /// <summary>
@@ -339,6 +342,7 @@ namespace FenreVik.views
             resources.ApplyResources(this.ConditionCheckbox, "ConditionCheckbox");
             this.ConditionCheckbox.BackColor = System.Drawing.Color.Transparent;
             this.ConditionCheckbox.CheckBoxColor = System.Drawing.Color.FromArgb(140, 140, 140);
+            this.ConditionCheckbox.Checked = true;
             this.ConditionCheckbox.Cursor = System.Windows.Forms.Cursors.Hand;
             this.ConditionCheckbox.Name = "ConditionCheckbox";
             this.ConditionCheckbox.Style = Sunny.UI.UIStyle.Gray;

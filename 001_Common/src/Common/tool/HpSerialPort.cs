@@ -23,6 +23,11 @@ namespace Common.tool
         /// The CR LF frame terminator that StartParserThread splits on.
         /// </summary>
         byte[] EndByte = new byte[2] { 0x0d, 0x0a };
+
+        /// <summary>
+        /// Marks the Mono read loop of the latest Open; an older loop sees it changed and ends.
+        /// </summary>
+        private object monoReadOwner;
         public HpSerialPort()
         {
             BindEvents();
@@ -106,6 +111,10 @@ namespace Common.tool
                 hpPort.DiscardInBuffer();
                 hpPort.DiscardOutBuffer();
                 RecBuff.Clear();
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    StartMonoReadThread();
+                }
                 return null;
             }
             catch (Exception e)
@@ -259,6 +268,34 @@ namespace Common.tool
         #endregion
 
         #region Private Methords
+
+        /// <summary>
+        /// Mono never raises SerialPort.DataReceived, so while the port this Open made stays open,
+        /// a background loop calls the same handler whenever bytes are waiting.
+        /// </summary>
+        private void StartMonoReadThread()
+        {
+            object opened = monoReadOwner = new object();
+            Thread readThread = new Thread(() =>
+            {
+                while (monoReadOwner == opened && hpPort.IsOpen)
+                {
+                    try
+                    {
+                        if (hpPort.BytesToRead > 0)
+                        {
+                            hpPort_DataReceived(hpPort, null);
+                        }
+                    }
+                    catch
+                    {
+                    }
+                    Thread.Sleep(5);
+                }
+            });
+            readThread.IsBackground = true;
+            readThread.Start();
+        }
 
         /// <summary>
         /// 开启解析线程

@@ -498,6 +498,25 @@ namespace Common.tool
             return null;
         }
 
+        /// <summary>
+        /// 获取dic value（泛型），找不到时返回null
+        /// </summary>
+        /// <param name="dic"></param>
+        /// <param name="key"></param>
+        /// <returns></returns>
+        public static T? GetDicValue<T>(Dictionary<string, T> dic, string key) where T : struct
+        {
+            for (int i = 0; i < dic.Count; i++)//字符串
+            {
+                KeyValuePair<string, T> c = dic.ElementAt(i);
+                if (key == c.Key)
+                {
+                    return c.Value;
+                }
+            }
+            return null;
+        }
+
 
         /// <summary>
         /// 获取dic key

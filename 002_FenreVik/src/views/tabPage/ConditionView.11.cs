@@ -5,7 +5,6 @@ using FenreVik.LangResx;
 using FenreVik.model;
 using FenreVik.tool;
 using HpEventBus;
-using Newtonsoft.Json;
 using System;
 using System.Threading;
 using System.Windows.Forms;

@@ -5,11 +5,9 @@ using FenreVik.Properties;
 using FenreVik.EventBus;
 using FenreVik.model;
 using Common.tool;
-using Common.utils;
 using FenreVik.tool;
 using System.IO.Ports;
 using HpEventBus;
-using HpEventBus.Common;
 
 namespace FenreVik.views.tabPage
 {

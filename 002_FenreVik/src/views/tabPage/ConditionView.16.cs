@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Sunny.UI;
 using Common.tool;
-using WelviLix;
+using HpEventBus;
 using FenreVik.EventBus;
 using FenreVik.tool;
 

@@ -1,16 +1,12 @@
 using Common.tool;
-using Common.tool.Dao;
 using Common.tool.serial.xymd;
-using Common.tool.serial.xymd.Protocol;
 using FenreVik.model;
 using HpEventBus;
-using HpEventBus.Events;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 using FenreVik.EventBus;
-using Common.util.communicator;
 using Sunny.UI;
 
 namespace FenreVik.views.tabPage

@@ -4,11 +4,8 @@ using HpEventBus;
 using FenreVik.EventBus;
 using System.Windows.Forms;
 using Sunny.UI;
-using FenreVik.views.components;
 using Common.tool;
 using FenreVik.tool;
-using Newtonsoft.Json;
-using FenreVik.action;
 
 namespace FenreVik.views.tabPage
 {

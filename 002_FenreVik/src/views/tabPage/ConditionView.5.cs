@@ -2,15 +2,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using FenreVik.EventBus;
 using HpEventBus;
-using HpEventBus.Events;
 using System;
 using Sunny.UI;
-using FenreVik.views.tabPage.model;
 using FenreVik.tool;
-using Newtonsoft.Json;
-using FenreVik.setting.service;
 using Common.tool;
-using Common.ModBusCore.task;
 using Common;
 
 namespace FenreVik.views.tabPage

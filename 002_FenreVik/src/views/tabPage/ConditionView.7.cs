@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using FenreVik.LangResx;
-using FenreVik.tabPage;
 using Sunny.UI;
 using FenreVik.tool;
 using Common.tool;
 using FenreVik.EventBus;
 using HpEventBus;
 using PresentationControls;
-using FenreVik.com;
 using FenreVik.model;
 
 namespace FenreVik.views.tabPage

@@ -2,7 +2,6 @@ namespace FenreVik.views.tabPage
 {
     using FenreVik.EventBus;
     using HpEventBus;
-    using HpEventBus.Attribute;
     using PresentationControls;
     using Sunny.UI;
     using System;

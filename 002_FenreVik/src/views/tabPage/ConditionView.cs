@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using HpEventBus;
 using FenreVik.EventBus;
 using Common.tool;
-using FenreVik.service;
 using FenreVik.model;
 using Sunny.UI;
 using FenreVik.tool;
-using Common.dbi;
-using Common.factory;
-using Newtonsoft.Json;
 using PresentationControls;
 
 namespace FenreVik.views.tabPage

@@ -6,7 +6,6 @@ using Common.tool;
 
 using FenreVik.tool;
 
-using static FenreVik.consts.Consts;
 using HpEventBus;
 using FenreVik.EventBus;
 using FenreVik.model;

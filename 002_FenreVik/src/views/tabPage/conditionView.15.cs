@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using PresentationControls;
 using Sunny.UI;
-using Common.entity;
 using HpEventBus;
 using FenreVik.EventBus;
 
@@ -91,7 +90,7 @@ namespace FenreVik.views.tabPage
         /// </summary>
         private void ParseWeekByte(byte weekbyte, CheckBoxComboBox checkBoxComboBox)
         {
-            for (int i = 1; i < checkBoxComboBox.CheckBoxItems.Count; i++)
+            for (int i = 0; i < checkBoxComboBox.CheckBoxItems.Count; i++)
             {
                 if (((weekbyte >> i) & 1) == 1)
                 {
