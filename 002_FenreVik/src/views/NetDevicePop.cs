@@ -24,6 +24,8 @@ namespace FenreVik.views
         public NetDevicePop()
         {
             InitializeComponent();
+            // Search replies come in before the list is first shown: AddItem's Invoke needs the handle.
+            CreateHandle();
         }
 
         public void StartSearch()

@@ -224,7 +224,11 @@ namespace FenreVik.views
             EquiInfo equiInfo = mainForm?.netHelper?.GetConnectDevice();
             if (equiInfo != null && !string.IsNullOrEmpty(equiInfo.DevIP))
             {
-                Process.Start("http://" + equiInfo.DevIP);
+                // Mono's shell execute finds no URL opener: name the desktop's one there.
+                if (Type.GetType("Mono.Runtime") != null)
+                    Process.Start("xdg-open", "http://" + equiInfo.DevIP);
+                else
+                    Process.Start("http://" + equiInfo.DevIP);
             }
         }
 

@@ -126,7 +126,12 @@ namespace Common.tool
             DateTime stamp = System.DateTime.Now;
             while (stamp.AddMilliseconds(mm) > System.DateTime.Now)
             {
-                Application.DoEvents();
+                // Mono serves every thread's window events from one X connection: off the UI
+                // thread DoEvents would take the UI thread's events, so there it only waits.
+                if (Type.GetType("Mono.Runtime") != null && !Application.OpenForms.Cast<Form>().Any(f => f.IsHandleCreated && !f.InvokeRequired))
+                    System.Threading.Thread.Sleep(1);
+                else
+                    Application.DoEvents();
             }
             return;
         }

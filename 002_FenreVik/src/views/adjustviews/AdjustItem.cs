@@ -4,6 +4,7 @@ using FenreVik.LangResx;
 using FenreVik.model;
 using FenreVik.tool;
 using HpEventBus;
+using Newtonsoft.Json.Linq;
 using Sunny.UI;
 using System;
 using System.Linq;

@@ -5,6 +5,7 @@ using FenreVik.LangResx;
 using FenreVik.model;
 using FenreVik.tool;
 using HpEventBus;
+using Newtonsoft.Json;
 using System;
 using System.Threading;
 using System.Windows.Forms;

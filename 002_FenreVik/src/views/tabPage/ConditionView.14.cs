@@ -6,6 +6,7 @@ using Common.tool;
 using HpEventBus;
 using FenreVik.EventBus;
 using FenreVik.tool;
+using Newtonsoft.Json.Linq;
 
 namespace FenreVik.views.tabPage
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Sunny.UI;
 using Common.tool;
 using FenreVik.tool;
+using Newtonsoft.Json;
 
 namespace FenreVik.views.tabPage
 {

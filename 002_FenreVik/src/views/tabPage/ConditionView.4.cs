@@ -5,6 +5,7 @@ using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using FenreVik.EventBus;
 
 namespace FenreVik.views.tabPage

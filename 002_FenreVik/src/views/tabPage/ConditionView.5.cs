@@ -5,6 +5,7 @@ using HpEventBus;
 using System;
 using Sunny.UI;
 using FenreVik.tool;
+using Newtonsoft.Json;
 using Common.tool;
 using Common;
 

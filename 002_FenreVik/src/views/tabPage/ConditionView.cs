@@ -8,6 +8,7 @@ using Common.tool;
 using FenreVik.model;
 using Sunny.UI;
 using FenreVik.tool;
+using Newtonsoft.Json;
 using PresentationControls;
 
 namespace FenreVik.views.tabPage
