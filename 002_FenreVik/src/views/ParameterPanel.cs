@@ -210,6 +210,9 @@ namespace FenreVik.views
             else
             {
                 TabControl.Controls.Remove(tabPage0);
+                // HandleEvent still hands every reply to conditionView, whose BeginInvoke needs a
+                // window up its parent chain: reading Handle gives the removed page one even if never shown.
+                _ = tabPage0.Handle;
             }
             var count = TabControl.Controls.Count;
             // With the fixed tab size mode, tabs share a width of 686 pixels: 6 tabs give 114
