@@ -51,8 +51,8 @@ namespace Sunny.UI
         public Color FillSelectedColor { get; set; }
         public Color FillDisableColor { get; set; }
         public Color ForeDisableColor { get; set; }
-        public Color ForeHoverColor { get; set; }
-        public Color ForePressColor { get; set; }
+        public Color ForeHoverColor { get; set; } = Color.White;
+        public Color ForePressColor { get; set; } = Color.White;
         public Color ForeSelectedColor { get; set; }
         public Color RectColor { get; set; }
         public Color RectHoverColor { get; set; }
@@ -159,8 +159,10 @@ namespace Sunny.UI
             SetStyle(ControlStyles.Selectable, true);
         }
 
-        public string ActiveText { get; set; }
-        public string InActiveText { get; set; }
+        private string activeText, inActiveText;
+
+        public string ActiveText { get => activeText; set { activeText = value; Invalidate(); } }
+        public string InActiveText { get => inActiveText; set { inActiveText = value; Invalidate(); } }
         public Color ActiveColor { get; set; } = Color.FromArgb(80, 160, 255);
         public Color InActiveColor { get; set; } = Color.Gray;
 
