@@ -228,7 +228,7 @@ namespace FenreVik.views
             if (equiInfo != null && !string.IsNullOrEmpty(equiInfo.DevIP))
             {
                 // Mono's shell execute finds no URL opener: name the desktop's one there.
-                if (Type.GetType("Mono.Runtime") != null)
+                if (Utils.IsMono)
                     Process.Start("xdg-open", "http://" + equiInfo.DevIP);
                 else
                     Process.Start("http://" + equiInfo.DevIP);

@@ -111,7 +111,7 @@ namespace Common.tool
                 hpPort.DiscardInBuffer();
                 hpPort.DiscardOutBuffer();
                 RecBuff.Clear();
-                if (Type.GetType("Mono.Runtime") != null)
+                if (Utils.IsMono)
                 {
                     StartMonoReadThread();
                 }

@@ -116,6 +116,11 @@ namespace Common.tool
         #region 常用函数
         public delegate void UpdateDelegate();
 
+        /// <summary>
+        /// Running under Mono rather than the .NET Framework
+        /// </summary>
+        public static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
 
         /// <summary>
         /// 短时间阻塞等待
@@ -124,14 +129,15 @@ namespace Common.tool
         public static void Delay(double mm)
         {
             DateTime stamp = System.DateTime.Now;
+            // Mono serves every thread's window events from one X connection: off the UI thread
+            // DoEvents would take the UI thread's events, so there it only waits.
+            bool doEvents = !IsMono || Application.OpenForms.Cast<Form>().Any(f => f.IsHandleCreated && !f.InvokeRequired);
             while (stamp.AddMilliseconds(mm) > System.DateTime.Now)
             {
-                // Mono serves every thread's window events from one X connection: off the UI
-                // thread DoEvents would take the UI thread's events, so there it only waits.
-                if (Type.GetType("Mono.Runtime") != null && !Application.OpenForms.Cast<Form>().Any(f => f.IsHandleCreated && !f.InvokeRequired))
-                    System.Threading.Thread.Sleep(1);
-                else
+                if (doEvents)
                     Application.DoEvents();
+                else
+                    System.Threading.Thread.Sleep(1);
             }
             return;
         }
