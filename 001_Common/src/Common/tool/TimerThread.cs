@@ -52,7 +52,21 @@ namespace Common.tool
                 {
                     beforeStrat();
                 }
-                thread.Start();
+                // Mono keeps a thread's culture in an AsyncLocal that flows into the threads it
+                // starts, and a Stop whose Abort lands while the ending thread switches it back
+                // crashes the process. Threads on .NET Framework inherit no culture, so on Mono the
+                // flow is suppressed.
+                if (Utils.IsMono)
+                {
+                    using (System.Threading.ExecutionContext.SuppressFlow())
+                    {
+                        thread.Start();
+                    }
+                }
+                else
+                {
+                    thread.Start();
+                }
 
                 if(mSecounds!=0)
                 {

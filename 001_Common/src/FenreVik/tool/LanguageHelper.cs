@@ -136,7 +136,13 @@ namespace FenreVik.tool
 			// CultureInfo throw.
 			if (!string.IsNullOrWhiteSpace(language))
 			{
-				ApplyLang(language);
+				// Mono keeps a thread's culture in an AsyncLocal whose change handler runs when the
+				// thread's context is switched back; a Thread.Abort landing there crashes the
+				// process. So on Mono these background threads take it as the default instead.
+				if (Common.tool.Utils.IsMono)
+					CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(language, false);
+				else
+					ApplyLang(language);
 			}
 		}
 
