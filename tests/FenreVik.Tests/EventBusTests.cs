@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -54,6 +55,33 @@ namespace FenreVik.Tests
             Assert.Single(Regex.Matches(log, "logged once"));
             Assert.Single(Regex.Matches(log, OpenPortWarning));
             second.Hide();
+        }
+
+        [Fact]
+        public void LogAndViewSwitchesResizeTheFormAndSwapThePanels()
+        {
+            var form = ShowMainForm();
+            Func<string, Control> find = name => form.Controls.Find(name, true)[0];
+            MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Action<string> click = name => onClick.Invoke(find(name), new object[] { EventArgs.Empty });
+            // MainForm's columns: the device list and main view, a 4 px splitter, the log; 26 px frame.
+            Control list = find("devicePanel").Parent, log = find("logPanel").Parent;
+            int logWidth = log.Width, listWidth = list.Width;
+
+            click("LogSwitchBtn");
+            Assert.Equal(0, log.Width);
+            Assert.Equal(listWidth + 26, form.Width);
+            listWidth = list.Width;
+            click("LogSwitchBtn");
+            Assert.Equal(logWidth, log.Width);
+            Assert.Equal(listWidth + 4 + logWidth + 26, form.Width);
+
+            Control io = find("ControlPanel"), parameters = find("ParameterPanel");
+            click("SwitchViewBtn");
+            Assert.Equal(new[] { false, true }, new[] { io.Visible, parameters.Visible });
+            click("SwitchViewBtn");
+            Assert.Equal(new[] { true, false }, new[] { io.Visible, parameters.Visible });
+            form.Hide();
         }
     }
 }

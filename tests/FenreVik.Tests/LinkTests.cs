@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using FenreVik.control;
@@ -127,6 +128,18 @@ namespace FenreVik.Tests
                 All(form).Single(c => c.Name == "UartDevIdTbox").Text = device;
         }
 
+        /// <summary>
+        /// What DevicePanel.SetEqui does with the picked row of the network device list.
+        /// </summary>
+        private void ChooseNetDevice(int index)
+        {
+            string[] row = Devices("devicePop")[index].Split(',');
+            form.netHelper.StopTcpConnect();
+            form.netHelper.SetConnectDevice(new EquiInfo(row[0], row[1], row[2], row[3]));
+            form.netHelper.TcpConnect();
+            Assert.True(WaitFor(() => NetHelper.isTcpConneted), Log);
+        }
+
         private bool ShowsDevice3()
         {
             return Find<Control>("VerLabel").Text == "V1.0.3" && Find<Control>("EquiName").Text.TrimEnd('\0') == "IO module 3";
@@ -200,15 +213,26 @@ namespace FenreVik.Tests
             Click("WanModeBtn");
             Click("SearchBtn");
             Assert.True(WaitFor(() => Devices("devicePop").Count == 2), Log);
-            string[] row = Devices("devicePop")[1].Split(',');
-            // What DevicePanel.SetEqui does with the picked row.
-            form.netHelper.StopTcpConnect();
-            form.netHelper.SetConnectDevice(new EquiInfo(row[0], row[1], row[2], row[3]));
-            form.netHelper.TcpConnect();
-            Assert.True(WaitFor(() => NetHelper.isTcpConneted), Log);
+            ChooseNetDevice(1);
 
             form.LoadEquiParams();
             Assert.True(WaitFor(ShowsDevice3), Log);
+        }
+
+        [Fact]
+        public void NetChoosingAnotherDeviceMidReadDropsTheCommandsQueuedForTheFirst()
+        {
+            Click("WanModeBtn");
+            Click("SearchBtn");
+            Assert.True(WaitFor(() => Devices("devicePop").Count == 2), Log);
+            ChooseNetDevice(1);
+            form.LoadEquiParams();
+            Assert.True(WaitFor(() => Log.Contains("[RECV][127.0.0.2:")), Log);
+
+            // Left queued, device 3's reads would each time out at device 1 before its own.
+            ChooseNetDevice(0);
+            form.LoadEquiParams();
+            Assert.True(WaitFor(() => Find<Control>("EquiName").Text.TrimEnd('\0') == "IO module 1", 3000), Log);
         }
 
         [Fact]
@@ -219,6 +243,43 @@ namespace FenreVik.Tests
             form.netHelper.TcpConnect();
             Assert.True(WaitFor(() => Log.Contains("Connection failed, please check the IP and port")), Log);
             Assert.False(NetHelper.isTcpConneted);
+        }
+
+        [Fact]
+        public void WorkModeButtonsSwapTheControlsAndLeavingSerialClosesThePort()
+        {
+            Func<string, bool> shown = name => All(form).Single(c => c.Name == name).Visible;
+            OpenSerial(null);
+
+            Click("WanModeBtn");
+            Assert.Equal(new[] { true, true, false, false }, new[] { shown("NetSearchView"), shown("WebPageBtn"), shown("UartSearchView"), shown("UpgradeBtn") });
+            Assert.False(form.uartHelper.hpSerialPort.IsOpen);
+
+            Click("UartModeBtn");
+            Assert.Equal(new[] { false, false, true, true }, new[] { shown("NetSearchView"), shown("WebPageBtn"), shown("UartSearchView"), shown("UpgradeBtn") });
+        }
+
+        [Fact]
+        public void LogInputSendsHexWithCrcOnCheckAsTypedOnSendAndWarnsOnText()
+        {
+            OpenSerial("3");
+            Func<int> sent = () => Regex.Matches(Log, @"\[SEND\]").Count;
+            Func<int> answered = () => Regex.Matches(Log, @"\[RECV\]").Count;
+            var input = All(form).Single(c => c.Name == "InputCmdTbox");
+
+            // Holding register 0xB4 of device 3; C5 CE is its Modbus CRC, low byte first.
+            input.Text = "03 03 00 B4 00 01";
+            Click("CheckBtn");
+            Assert.True(WaitFor(() => answered() == 1), Log);
+            input.Text = "03 03 00 B4 00 01 C5 CE";
+            Click("SendCmdBtn");
+            Assert.True(WaitFor(() => answered() == 2), Log);
+            Assert.Equal(2, Regex.Matches(Log, "\n03 03 00 B4 00 01 C5 CE\n").Count);
+
+            input.Text = "read 0xB4";
+            Click("CheckBtn");
+            Assert.Contains("Please enter a valid hexadecimal command", Log);
+            Assert.Equal(2, sent());
         }
     }
 }

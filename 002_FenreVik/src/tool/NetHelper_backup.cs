@@ -511,6 +511,9 @@ namespace FenreVik.tool
         }
         public void SetConnectDevice(EquiInfo equiInfo)
         {
+            // Commands queued for the device being left are dropped, so they are neither sent to
+            // the next one nor resent by a reconnect with no device.
+            ClearCmdList();
             currentEqui = equiInfo;
             if (currentEqui != null)
             {
