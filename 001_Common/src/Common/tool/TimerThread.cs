@@ -70,7 +70,9 @@ namespace Common.tool
 
                 if(mSecounds!=0)
                 {
-                    StartTimer(mSecounds);
+                    var timer = new System.Threading.Thread(() => StartTimer(mSecounds));
+                    timer.IsBackground = true;
+                    timer.Start();
                 }
 
             }
@@ -80,7 +82,7 @@ namespace Common.tool
 
         private void StartTimer(int mSecounds)
         {
-            Utils.Delay(mSecounds);
+            thread.Join(mSecounds);
 
             Stop();
         }
