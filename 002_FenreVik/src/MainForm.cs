@@ -464,6 +464,8 @@ namespace FenreVik
             // Handlers are registered again before the data events are unregistered, so the
             // UnRegisterAll calls below end the Modbus send and receive subscriptions either way.
             HpEventBus.EventBus.Default.RegisterAllEventHandlerFromAssembly(Assembly.GetExecutingAssembly());
+            StopAutoRefresh();
+            StopAutoSend();
             netHelper?.Dispose();
             uartHelper?.Dispose();
             HpEventBus.EventBus.Default.UnRegisterAll<ModbusRevData>();
