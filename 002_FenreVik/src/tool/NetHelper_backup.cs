@@ -978,7 +978,7 @@ namespace FenreVik.tool
             }
             else
             {
-                CmdItem item = new CmdItem(ModbusUtil.GetModCmd( cmdBytes));
+                CmdItem item = check ? new CmdItem(ModbusUtil.GetModCmd(cmdBytes)) : new CmdItem(cmdBytes);
                 item.CmdFrom = CmdSource.CmdLog;
                 ParamToSend.Insert(1, item);
             }
@@ -998,6 +998,7 @@ namespace FenreVik.tool
         public void NetParamsConfirm(string KeyWord, int PortNum, int TcpsPort)
         {
             this.KeyWord = KeyWord;
+            this.PortNum = PortNum;
             this.TcpPort = TcpsPort;
         }
  
