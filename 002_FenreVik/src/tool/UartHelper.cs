@@ -40,6 +40,8 @@ namespace FenreVik.tool
         /// </summary>
         private List<CmdItem> ParamToSend = new List<CmdItem>();
 
+        private readonly object sendLock = new object();
+
 
         /// <summary>
         /// 命令类型
@@ -201,6 +203,8 @@ namespace FenreVik.tool
         /// </summary>
         private void ConfigDataParser()
         {
+            lock (sendLock)
+            {
             Console.WriteLine("step 5 => " + Utils.GetTimeStr());
             byte[] RecBuff = hpSerialPort.RecBuff.ToArray();
             // A frame that fails CRC is left in the buffer, so later bytes append to it until the
@@ -210,6 +214,7 @@ namespace FenreVik.tool
                 Console.WriteLine("step 6 => " + Utils.GetTimeStr());
                 //停止Timer
                 StopTimer();
+                sendTimer = null;
                 //清除上次的数据没有取走的数据
                 bufSize = 0;
                 hpSerialPort.RecBuff.Clear();
@@ -276,6 +281,7 @@ namespace FenreVik.tool
             {
                 Utils.PrintBytes(RecBuff);
                 System.Console.WriteLine("CRC校验未通过");
+            }
             }
         }
 
@@ -440,6 +446,9 @@ namespace FenreVik.tool
         /// <param name="e"></param>
         private void TimerUp(object sender, ElapsedEventArgs e)
         {
+            lock (sendLock)
+            {
+            if (sender != sendTimer) return;
             try
             {
                 if (CmdType == CMD.CMD_SCAN)
@@ -480,6 +489,7 @@ namespace FenreVik.tool
             {
 
                 System.Console.WriteLine(ex.Message);
+            }
             }
 
         }
