@@ -82,6 +82,7 @@ namespace FenreVik.views.tabPage
                         OutputRegCbox7.Enabled = true;
                         OutputActionCbox7.Enabled = true;
                         Param1Tbox7.Enabled = false; Param2Tbox7.Enabled = false;
+                        Param1Tbox7.Text = "0"; Param2Tbox7.Text = "0";
                         panel7_2.Visible = true; panel7_1.Visible = true;
                         panel7_3.Visible = false; panel7_4.Visible = false; panel7_5.Visible = false;
                         Utils.BindComboboxFromList(InputRegCbox7, new List<string>(ButtonDic.Keys));
