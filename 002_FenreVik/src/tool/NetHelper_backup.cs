@@ -495,6 +495,7 @@ namespace FenreVik.tool
         public static bool isTcpConneted = false;
         private TimerThread TcpRevThread;
         System.Timers.Timer sendTimer;
+        private readonly object sendLock = new object();
 
         List<CmdItem> ParamToSend = new List<CmdItem>();
         private IPAddress iPAddress = IPAddress.Any;
@@ -596,10 +597,13 @@ namespace FenreVik.tool
                                   TcpReConnect();
                                   return;
                               }
-                              // The timeout is stopped first. Otherwise TimerUp could fire while
-                              // this reply is handled and drop the next queued command as timed
-                              // out.
+                              // The timeout is stopped first, and TimerUp takes the same lock, so
+                              // a timeout firing now cannot also drop the command this reply
+                              // answers.
+                              lock (sendLock)
+                              {
                               StopTimer();
+                              sendTimer = null;
                               byte[] bytes = RecvBytes.Take(length).ToArray();
                               if (ParamToSend.Count > 0)
                               {
@@ -643,6 +647,7 @@ namespace FenreVik.tool
                               // Each reply, like each TimerUp, sends the next queued command, so
                               // only one command is on the wire at a time.
                               SendMsgByTcp();
+                              }
                           }
 
                       }
@@ -861,10 +866,14 @@ namespace FenreVik.tool
 
 
         /// <summary>
-        /// Runs on a timer thread, separate from the receive loop that also edits ParamToSend.
+        /// Runs on a timer thread, separate from the receive loop that also edits ParamToSend;
+        /// both take sendLock, and a timer that a reply has already stopped does nothing.
         /// </summary>
         private void TimerUp(object sender, System.Timers.ElapsedEventArgs e)
         {
+            lock (sendLock)
+            {
+            if (sender != sendTimer) return;
             try
             {
                 if (ParamToSend.Count > 0)
@@ -881,6 +890,7 @@ namespace FenreVik.tool
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
+            }
             }
 
         }
