@@ -629,9 +629,7 @@ namespace FenreVik.tool
             }
             else
             {
-                // While commands are queued, a log command always gets a CRC appended, whatever
-                // check says.
-                CmdItem model = new CmdItem(ModbusUtil.GetModCmd(cmdBytes)) { CmdFrom = CmdSource.CmdLog };
+                CmdItem model = new CmdItem(check ? ModbusUtil.GetModCmd(cmdBytes) : cmdBytes) { CmdFrom = CmdSource.CmdLog };
                 ParamToSend.Insert(1, model);
             }
         }
