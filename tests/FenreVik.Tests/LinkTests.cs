@@ -186,6 +186,11 @@ namespace FenreVik.Tests
             form.SendLogCmd(new byte[] { 0x03, 0x03, 0x00, 0xB4, 0x00, 0x01, 0x00, 0x00 }, false);
             form.LoadEquiParams();
             Assert.True(WaitFor(() => Log.Contains("Data receive timeout: 03 03 00 B4 00 01 00 00") && ShowsDevice3()), Log);
+
+            // Sent while the reads are queued, it still goes out as typed.
+            form.LoadEquiParams();
+            form.SendLogCmd(new byte[] { 0x03, 0x03, 0x00, 0xB4, 0x00, 0x01, 0x00, 0x00 }, false);
+            Assert.True(WaitFor(() => Regex.Matches(Log, "timeout: 03 03 00 B4 00 01 00 00\n").Count == 2), Log);
         }
 
         [Fact]
@@ -216,7 +221,20 @@ namespace FenreVik.Tests
             ChooseNetDevice(1);
 
             form.LoadEquiParams();
+            // A frame typed without check while the reads are queued goes out as typed.
+            form.SendLogCmd(new byte[] { 0x03, 0x03, 0x00, 0xB4, 0x00, 0x01, 0x00, 0x00 }, false);
             Assert.True(WaitFor(ShowsDevice3), Log);
+            Assert.True(WaitFor(() => Log.Contains("timeout: 03 03 00 B4 00 01 00 00\n")), Log);
+        }
+
+        [Fact]
+        public void NetSearchGoesToThePortSetInTheNetworkSettings()
+        {
+            Click("WanModeBtn");
+            // What NetSettingForm's OK button hands back.
+            form.netHelper.NetParamsConfirm("NET-IO", 48898, 28899);
+            Click("SearchBtn");
+            Assert.True(WaitFor(() => Log.Contains("-> 127.0.0.1:48898]")), Log);
         }
 
         [Fact]
