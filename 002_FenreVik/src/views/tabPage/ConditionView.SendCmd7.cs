@@ -155,7 +155,7 @@ namespace FenreVik.views.tabPage
           Array.Copy(paramBytes, 0, dataBytes, 0, paramBytes.Length);
           Array.Copy(extraBytes, 0, dataBytes, paramBytes.Length, extraBytes.Length);
         }
-        else if (condition == (int) byte.MaxValue)
+        else if (condition == byte.MaxValue)
         {
           if (string.IsNullOrEmpty(this.OutputRegCbox7.Text))
           {
@@ -256,7 +256,7 @@ namespace FenreVik.views.tabPage
             val = Convert.ToInt32(this.Param1Tbox7.Text);
             // The interval must fit the two-byte field. Zero and negatives are rejected, so the
             // range is 1 to 65535.
-            if (val > (int) ushort.MaxValue || val < 1)
+            if (val > ushort.MaxValue || val < 1)
             {
               EventbusHelper.LogMsg(new LogMsgItem(LangResx.Common.Warn_Condition_Param1_Range, MsgType.Warn));
               return;
@@ -307,7 +307,7 @@ namespace FenreVik.views.tabPage
           try
           {
             val = Convert.ToInt32(this.Param1Tbox7.Text);
-            if (val > (int) ushort.MaxValue || val < 1)
+            if (val > ushort.MaxValue || val < 1)
             {
               EventbusHelper.LogMsg(new LogMsgItem(LangResx.Common.Warn_Condition_Param1_Range, MsgType.Warn));
               return;
@@ -348,20 +348,20 @@ namespace FenreVik.views.tabPage
       }
       EventbusHelper.SendEventbusData(new byte[14]
       {
-        (byte) 16,
-        (byte) 0,
-        (byte) 166,
-        (byte) 0,
-        (byte) 4,
-        (byte) 8,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0,
-        (byte) 0
+        16,
+        0,
+        166,
+        0,
+        4,
+        8,
+        0,
+        0,
+        0,
+        0,
+        0,
+        0,
+        0,
+        0
       });
     }
   }
