@@ -55,9 +55,9 @@ namespace FenreVik.views.tabPage
                 // nothing is sent for an invalid rule.
                 switch (Condition)
                 {
-                    case (int)ConditionEnum.温度_低于:
-                    case (int)ConditionEnum.温度_高于:
-                        #region 温度以上 温度以下 
+                    case (int)ConditionEnum.DO正向跟随DI:
+                    case (int)ConditionEnum.DO反向跟随DI:
+                        #region DO跟随DI
 
                         #region 参数校验
                         if (String.IsNullOrEmpty(OutputRegCbox4.Text))
@@ -72,7 +72,7 @@ namespace FenreVik.views.tabPage
                         InputRegType = Common.tool.Utils.GetDicValue(InputRegDic1, InputRegCbox4.Text);
                         OutputRegType = Common.tool.Utils.GetDicValue(OutputRegDic, OutputRegCbox4.Text);
                         ConditionType = Common.tool.Utils.GetDicValue(ConditionDic, ConditionCbox4.Text);
-                        // Temperature rules carry no threshold here, so all four parameter bytes
+                        // DO-follows-DI rules carry no threshold, so all four parameter bytes
                         // are sent as zero.
                         param1 = new byte[2];
                         param2 = new byte[2];
@@ -80,9 +80,9 @@ namespace FenreVik.views.tabPage
                         #endregion
 
                         break;
-                    case (int)ConditionEnum.电压_低于:
-                    case (int)ConditionEnum.电压_高于:
-                        #region 电压以上 电压以下 电流以上 电流以下
+                    case (int)ConditionEnum.大于或等于阈值:
+                    case (int)ConditionEnum.小于或等于阈值:
+                        #region 阈值
 
                         #region 参数校验
                         if (String.IsNullOrEmpty(Param1Tbox4.Text))
@@ -224,8 +224,8 @@ namespace FenreVik.views.tabPage
                         #endregion
 
                         break;
-                    case (int)ConditionEnum.DTU重启:
-                        #region 联动条件DTU重启
+                    case (int)ConditionEnum.定点任务单次执行:
+                        #region 定点任务(单次执行)
 
                         #region 参数校验
                         if (String.IsNullOrEmpty(OutputRegCbox4.Text) )
@@ -257,7 +257,7 @@ namespace FenreVik.views.tabPage
                         #endregion
 
                         break;
-                    case (int)ConditionEnum.周期:
+                    case (int)ConditionEnum.定点任务循环执行:
                         #region 周期
 
                         #region 参数校验
@@ -305,7 +305,7 @@ namespace FenreVik.views.tabPage
                         #endregion
 
                         break;
-                    case (int)ConditionEnum.定时:
+                    case (int)ConditionEnum.周期任务定时执行:
                         #region 定时开关时间
 
                         #region 参数校验
@@ -366,7 +366,7 @@ namespace FenreVik.views.tabPage
                         #endregion
 
                         break;
-                    case (int)ConditionEnum.倒计时:
+                    case (int)ConditionEnum.周期任务立即执行:
                         #region 倒计时
 
                         #region 参数校验
