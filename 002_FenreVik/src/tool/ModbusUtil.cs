@@ -52,31 +52,31 @@ namespace FenreVik.tool
         /// <returns></returns>
         private static byte[] GetModbusCrc16(byte[] bytes)
         {
-            // CRC-16/Modbus with initial value 0xFFFF and reflected polynomial 0xA001. crc_h holds
-            // the low byte and crc_l the high byte. Empty input gives {0xFF, 0xFF}.
-            byte crc_l = 0xFF, crc_h = 0xFF, CRC_L = 0xA0, CRC_H = 0x01;
+            // CRC-16/Modbus with initial value 0xFFFF and reflected polynomial 0xA001. Empty input
+            // gives {0xFF, 0xFF}.
+            byte crc_h = 0xFF, crc_l = 0xFF, CRC_H = 0xA0, CRC_L = 0x01;
             for (int i = 0; i < bytes.Length; i++)
             {
-                crc_h = (byte)(crc_h ^ bytes[i]);
+                crc_l = (byte)(crc_l ^ bytes[i]);
                 for (int j = 0; j < 8; j++)
                 {
-                    byte crc_l1 = crc_l;
                     byte crc_h1 = crc_h;
-                    crc_l = (byte)(crc_l >> 1);
+                    byte crc_l1 = crc_l;
                     crc_h = (byte)(crc_h >> 1);
-                    if ((crc_l1 & 1) == 1)
-                    {
-                        crc_h = (byte)(crc_h | 0x80);
-                    }
+                    crc_l = (byte)(crc_l >> 1);
                     if ((crc_h1 & 1) == 1)
                     {
-                        crc_l = (byte)(crc_l ^ CRC_L);
+                        crc_l = (byte)(crc_l | 0x80);
+                    }
+                    if ((crc_l1 & 1) == 1)
+                    {
                         crc_h = (byte)(crc_h ^ CRC_H);
+                        crc_l = (byte)(crc_l ^ CRC_L);
                     }
                 }
             }
             // The low byte comes first, the order Modbus frames carry it.
-            return new byte[] { crc_h, crc_l };
+            return new byte[] { crc_l, crc_h };
         }    
         /// <summary>
         /// Prepends DevId, keeping only its low byte, and puts the CRC over the id and body at the
