@@ -124,18 +124,18 @@ namespace FenreVik.views
 
             DateTime now = DateTime.Now;
             // 年、月、日、时、分、秒部分各个字节按BCD码转换
-            byte byte8 = (byte)Convert.ToInt32("0x" + now.Year % 100, 16);
-            byte byte9 = (byte)Convert.ToInt32("0x" + now.Month, 16);
-            byte byte10 = (byte)Convert.ToInt32("0x" + now.Day, 16);
-            byte byte11 = (byte)Convert.ToInt32("0x" + now.Hour, 16);
-            byte byte12 = (byte)Convert.ToInt32("0x" + now.Minute, 16);
-            byte byte13 = (byte)Convert.ToInt32("0x" + now.Second, 16);
+            byte yearBcd = (byte)Convert.ToInt32("0x" + now.Year % 100, 16);
+            byte monthBcd = (byte)Convert.ToInt32("0x" + now.Month, 16);
+            byte dayBcd = (byte)Convert.ToInt32("0x" + now.Day, 16);
+            byte hourBcd = (byte)Convert.ToInt32("0x" + now.Hour, 16);
+            byte minuteBcd = (byte)Convert.ToInt32("0x" + now.Minute, 16);
+            byte secondBcd = (byte)Convert.ToInt32("0x" + now.Second, 16);
             // 星期部分单独处理
-            byte byte15 = (byte)Utils.GetDicValue(Constant.WeekDic, (int)now.DayOfWeek).Value;
+            byte weekByte = (byte)Utils.GetDicValue(Constant.WeekDic, (int)now.DayOfWeek).Value;
 
             // Byte order is year, month, day, hour, minute, second, a zero byte, then weekday;
             // HandleEvent reads the same layout back, with the weekday at index 7.
-            byte[] bytes = new byte[] { byte8, byte9, byte10, byte11, byte12, byte13, 0x00, byte15 };
+            byte[] bytes = new byte[] { yearBcd, monthBcd, dayBcd, hourBcd, minuteBcd, secondBcd, 0x00, weekByte };
 
             byte[] combinedCommand = new byte[command.Length + bytes.Length];
             Array.Copy(command, 0, combinedCommand, 0, command.Length);
