@@ -343,7 +343,7 @@ namespace FenreVik.tool
         /// </summary>
         public void SearchEqui()
         {
-            if (!CheckEquiEnable1())
+            if (!CheckPortOpen())
             {
 
                 return;
@@ -659,7 +659,7 @@ namespace FenreVik.tool
         /// 检查串口是否已经打开
         /// </summary>
         /// <returns></returns>
-        public bool CheckEquiEnable1()
+        public bool CheckPortOpen()
         {
             if (!hpSerialPort.IsOpen)
             {
