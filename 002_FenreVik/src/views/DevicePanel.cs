@@ -18,7 +18,7 @@ namespace FenreVik.views
         UartDevicePop uartDevicePop;  //串口设备列表的弹窗
         Popup popup;  //设备列表弹窗的载体
         Popup uartPopup;  //串口设备列表弹窗的载体
-        bool logFlag = false;  //通讯日志是否可见的标志
+        bool logHidden = false;  //通讯日志是否隐藏的标志
         bool searchFlag = false;  //串口正在搜索中的标志
         bool viewFlag = true;  //视图标志
         string numPre = "搜索到的设备数：";
@@ -243,11 +243,11 @@ namespace FenreVik.views
         /// </summary> 
         private void LogSwitchBtn_Click(object sender, EventArgs e)
         {
-            // logFlag starts false, so the first click tells the main form to switch and shows
+            // logHidden starts false, so the first click tells the main form to switch and shows
             // Log_Show.
-            this.logFlag = !this.logFlag;
+            this.logHidden = !this.logHidden;
             this.mainForm?.SwitchLogState();
-            if (this.logFlag)
+            if (this.logHidden)
             {
                 this.LogSwitchBtn.Text = LangResx.Common.Log_Show;
             }
@@ -276,7 +276,7 @@ namespace FenreVik.views
         public void SwitchLanguage()
         {
             // The button texts are set again after the resources are applied, so they show the
-            // localized text for the current viewFlag and logFlag state.
+            // localized text for the current viewFlag and logHidden state.
             LanguageHelper.SwitchLanguage(this, typeof(DevicePanel));
             this.devicePop.SwitchLanguage();
             this.uartDevicePop.SwitchLanguage();
@@ -288,7 +288,7 @@ namespace FenreVik.views
             {
                 this.SwitchViewBtn.Text = LangResx.Common.View_IO;
             }
-            if (logFlag)
+            if (logHidden)
             {
                 this.LogSwitchBtn.Text = LangResx.Common.Log_Show;
             }
