@@ -360,8 +360,7 @@ namespace FenreVik.tool
             for (int i = 1; i <= 253; i++)
             {
                 byte[] cmdBytes = new byte[] { (byte)i, 0x03, 0x10, 0x88, 0x00, 0x10 };//搜索设备指令
-                // Each scan command carries its CRC from GetModCmd and is built as a string item,
-                // so SendCmdByUart turns it back into bytes with GetBytesByStr.
+                // Each scan command carries its CRC from GetModCmd and is queued as a byte item.
                 tmpParamToSend.Add(new CmdItem(ModbusUtil.GetModCmd(cmdBytes)));
             }
 
