@@ -76,6 +76,7 @@ namespace Common.tool
                 }
                 int val = Int32.Parse(textBox.Text);
                 textBox.Text = val + "";
+                textBox.SelectionStart = textBox.Text.Length; //Set the current caret position at the end
                 if (val > MaxVal)
                 {
 
