@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Text;
+using System.Threading;
 using Common.tool;
 using FenreVik;
 using FenreVik.tool;
@@ -67,6 +71,40 @@ namespace FenreVik.Tests
             var dic = Constant.ModeDic;
             Assert.Null(Utils.GetDicValue(dic, "no such model"));
             Assert.Equal(3, Utils.GetDicValue(dic, "EAIO-244"));
+        }
+
+        [Fact]
+        public void HpSerialPort_SubscriberGetsEachCrLfFrame()
+        {
+            // A pty pair: the port opens one end, the test writes to the other. A killed socat
+            // leaves its links behind.
+            File.Delete("/tmp/fenrevik-hp-a");
+            File.Delete("/tmp/fenrevik-hp-b");
+            var socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/tmp/fenrevik-hp-a pty,raw,echo=0,link=/tmp/fenrevik-hp-b") { UseShellExecute = false });
+            var port = new HpSerialPort();
+            try
+            {
+                for (int i = 0; i < 50 && !File.Exists("/tmp/fenrevik-hp-b"); i++)
+                    Thread.Sleep(100);
+                var frames = new List<string>();
+                port.Open("/tmp/fenrevik-hp-a", 9600, 0, 8, 1);
+                port.DataReceived += bytes => frames.Add(Encoding.ASCII.GetString(bytes.ToArray()));
+                using (var far = new FileStream("/tmp/fenrevik-hp-b", FileMode.Open, FileAccess.Write))
+                {
+                    byte[] sent = Encoding.ASCII.GetBytes("OK\r\nDONE\r\nMO");
+                    far.Write(sent, 0, sent.Length);
+                    far.Flush();
+                    for (int i = 0; i < 50 && frames.Count < 2; i++)
+                        Thread.Sleep(100);
+                }
+                Assert.Equal(new[] { "OK\r\n", "DONE\r\n" }, frames);
+                Assert.Equal("MO", Encoding.ASCII.GetString(port.RecBuff.ToArray()));
+            }
+            finally
+            {
+                port.Close();
+                socat.Kill();
+            }
         }
     }
 }

@@ -653,6 +653,8 @@ namespace FenreVik.tool
                       }
                       );
                    TcpRevThread.Start();
+                   // A reconnect's queue head goes out only now that the socket is connected.
+                   SendMsgByTcp();
                }
                )
             { IsBackground = true };
@@ -672,7 +674,7 @@ namespace FenreVik.tool
 
         /// <summary>
         /// Called from the receive loop and from send failures. It tears down the socket and
-        /// threads, connects again and resends the queue head.
+        /// threads and connects again; the connect thread then resends the queue head.
         /// </summary>
         public void TcpReConnect()
         {
@@ -680,7 +682,6 @@ namespace FenreVik.tool
             {
                 StopTcpConnect();
                 TcpConnect();
-                SendMsgByTcp();
             }
             catch
             {

@@ -201,6 +201,8 @@ namespace FenreVik.views
 
         private void ConditionCheckbox_CheckedChanged(object sender, EventArgs e)
         {
+            // A model with no tabs has no condition tab to toggle.
+            if (tabPage0 == null) return;
             if (ConditionCheckbox.Checked)
             {
                 TabControl.Controls.Add(tabPage0);
@@ -216,7 +218,7 @@ namespace FenreVik.views
             }
             var count = TabControl.Controls.Count;
             // With the fixed tab size mode, tabs share a width of 686 pixels: 6 tabs give 114
-            // pixels each. With no tabs this divides by zero.
+            // pixels each.
             TabControl.ItemSize = new Size((int)(686 / count), 30);
         }
 

@@ -115,6 +115,7 @@ namespace Common.tool
                 {
                     StartMonoReadThread();
                 }
+                StartParserThread();
                 return null;
             }
             catch (Exception e)
@@ -309,7 +310,9 @@ namespace Common.tool
                 while (hpPort.IsOpen)
                 {
                     Thread.Sleep(10);
-                    if (RecBuff.Count == 0) continue;
+                    // Frames are split off only for a DataReceived subscriber; otherwise RecBuff is
+                    // left whole for callers that read it directly.
+                    if (RecBuff.Count == 0 || DataReceived == null) continue;
                     bool has = false;
                     // Stops at Count - 1 so that RecBuff[i + 1] is always in range. Without a
                     // complete CR LF, the bytes stay in RecBuff for the next pass.
